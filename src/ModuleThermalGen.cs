@@ -5,6 +5,10 @@ namespace TheKraken
 {
     public partial class ModuleThermalGen : PartModule
     {
+        public double EnergyAmount;
+        public string resName;
+        public double Display;
+
         public ModuleThermalGen()
         {
             EnergyAmount = 1;
